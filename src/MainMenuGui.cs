@@ -3,6 +3,9 @@ using UnityEngine;
 
 public partial class MainMenuGui : MonoBehaviour
 {
+    public GUISkin skin;
+    public Texture2D GooglePlay;
+
     /// <summary>
     /// Draws the bottom links only while no object named "GameOverGO" exists in the scene; the
     /// lookup runs on every IMGUI event.

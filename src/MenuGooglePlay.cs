@@ -3,6 +3,9 @@ using UnityEngine;
 
 public partial class menuGooglePlay : MonoBehaviour
 {
+    public GUISkin skin;
+    public Texture2D GooglePlay;
+
     public void OnGUI()
     {
         GUI.skin = skin;
